@@ -7,12 +7,10 @@ using Telerik.Windows.Controls.GridView;
 
 namespace MultipleControlsInEditMode
 {
-    // ========== App.xaml.cs ==========
     public partial class App : Application
     {
     }
 
-    // ========== MainWindow.xaml.cs ==========
     public partial class MainWindow : Window
     {
         public MainWindow()
@@ -27,7 +25,6 @@ namespace MultipleControlsInEditMode
         }
     }
 
-    // ========== Item.cs ==========
     public class Item
     {
         private int _id;
